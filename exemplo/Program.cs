@@ -1,0 +1,15 @@
+using System;
+using SIVPP_Mensagens.ResourcesFile;
+
+namespace SIVPP_Mensagens.Exemplo
+{
+    internal class Program
+    {
+        private static void Main()
+        {
+            Console.WriteLine(MensagemConfirmacao.CancelarOrdemServico);
+            Console.WriteLine(MensagemDefeito.FalhaConexaoServidor);
+            Console.WriteLine(MensagemInformacao.AreaAdicionadaComSucesso);
+        }
+    }
+}
