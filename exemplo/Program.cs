@@ -9,6 +9,7 @@ namespace SIVPP_Mensagens.Exemplo
         {
             Console.WriteLine(MensagemConfirmacao.CancelarOrdemServico);
             Console.WriteLine(MensagemDefeito.FalhaConexaoServidor);
+            Console.WriteLine(MensagemErro.FalhaAoConsultarCep);
             Console.WriteLine(MensagemInformacao.AreaAdicionadaComSucesso);
         }
     }

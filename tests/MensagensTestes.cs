@@ -10,6 +10,7 @@ namespace SIVPP_Mensagens.Testes
         [Theory]
         [InlineData(typeof(MensagemConfirmacao))]
         [InlineData(typeof(MensagemDefeito))]
+        [InlineData(typeof(MensagemErro))]
         [InlineData(typeof(MensagemInformacao))]
         public void TodaPropriedadeRetornaTexto(Type classe)
         {
