@@ -7,6 +7,7 @@ namespace SIVPP_Mensagens.Exemplo
     {
         private static void Main()
         {
+            Console.WriteLine(MensagemAlerta.OsNaoEncontradaPorEquipamento);
             Console.WriteLine(MensagemConfirmacao.CancelarOrdemServico);
             Console.WriteLine(MensagemDefeito.FalhaConexaoServidor);
             Console.WriteLine(MensagemErro.FalhaAoConsultarCep);

@@ -8,6 +8,7 @@ namespace SIVPP_Mensagens.Testes
     public class MensagensTestes
     {
         [Theory]
+        [InlineData(typeof(MensagemAlerta))]
         [InlineData(typeof(MensagemConfirmacao))]
         [InlineData(typeof(MensagemDefeito))]
         [InlineData(typeof(MensagemErro))]
