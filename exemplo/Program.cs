@@ -12,6 +12,7 @@ namespace SIVPP_Mensagens.Exemplo
             Console.WriteLine(MensagemDefeito.FalhaConexaoServidor);
             Console.WriteLine(MensagemErro.FalhaAoConsultarCep);
             Console.WriteLine(MensagemInformacao.AreaAdicionadaComSucesso);
+            Console.WriteLine(MensagemRestricao.FK_SIVPP_Veiculos_SIVPP_OrdensServico_Exclusao);
         }
     }
 }

@@ -13,6 +13,7 @@ namespace SIVPP_Mensagens.Testes
         [InlineData(typeof(MensagemDefeito))]
         [InlineData(typeof(MensagemErro))]
         [InlineData(typeof(MensagemInformacao))]
+        [InlineData(typeof(MensagemRestricao))]
         public void TodaPropriedadeRetornaTexto(Type classe)
         {
             foreach (PropertyInfo propriedade in classe.GetProperties(BindingFlags.Public | BindingFlags.Static))
