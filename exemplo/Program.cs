@@ -1,7 +1,7 @@
 using System;
 using SIVPP_Mensagens.ResourcesFile;
 
-namespace SIVPP_Mensagens.Exemplo
+namespace Mensagens.Exemplo
 {
     internal class Program
     {
@@ -12,7 +12,7 @@ namespace SIVPP_Mensagens.Exemplo
             Console.WriteLine(MensagemDefeito.FalhaConexaoServidor);
             Console.WriteLine(MensagemErro.FalhaAoConsultarCep);
             Console.WriteLine(MensagemInformacao.AreaAdicionadaComSucesso);
-            Console.WriteLine(MensagemRestricao.FK_SIVPP_Veiculos_SIVPP_OrdensServico_Exclusao);
+            Console.WriteLine(MensagemRestricao.IX_Veiculo_Placa);
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Reflection;
 using SIVPP_Mensagens.ResourcesFile;
 using Xunit;
 
-namespace SIVPP_Mensagens.Testes
+namespace Mensagens.Testes
 {
     public class MensagensTestes
     {
