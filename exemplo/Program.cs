@@ -13,6 +13,7 @@ namespace Mensagens.Exemplo
             Console.WriteLine(MensagemErro.FalhaAoConsultarCep);
             Console.WriteLine(MensagemInformacao.AreaAdicionadaComSucesso);
             Console.WriteLine(MensagemRestricao.IX_Veiculo_Placa);
+            Console.WriteLine(MensagemTitulo.AplicadorRevestimentoFalhaAoConsultar);
         }
     }
 }

@@ -14,6 +14,7 @@ namespace Mensagens.Testes
         [InlineData(typeof(MensagemErro))]
         [InlineData(typeof(MensagemInformacao))]
         [InlineData(typeof(MensagemRestricao))]
+        [InlineData(typeof(MensagemTitulo))]
         public void TodaPropriedadeRetornaTexto(Type classe)
         {
             foreach (PropertyInfo propriedade in classe.GetProperties(BindingFlags.Public | BindingFlags.Static))
